@@ -1,0 +1,11 @@
+namespace KeyViewer
+{
+    using System.Windows;
+
+    /// <summary>
+    /// App.xaml の相互作用ロジック
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}
